@@ -1,0 +1,17 @@
+using Zenlaria.Lms.Api.Enumeration;
+using Zenlaria.Lms.Api.Enumeration.Sbt;
+
+namespace Zenlaria.Lms.Api.ExternalProvider.Model.SolutionsByText
+{
+    /// <summary>
+    /// Requests a PIN for a phone number within a group type.
+    /// </summary>
+    public class SbtRequestVbtRequestModel
+    {
+        public string PhoneNumber { get; set; }
+
+        public TriggerCategory Type { get; set; }
+
+        public SbtGroupType GroupType { get; set; }
+    }
+}
