@@ -35,7 +35,7 @@ public class AssetReportModel
     /// Gets the <see cref="Items"/>.
     /// </summary>
     [JsonProperty(PropertyName = "items")]
-    public List<Item> Items { get; private set; } = null!;
+    public List<AssetReportItem> Items { get; private set; } = null!;
 
     /// <summary>
     /// Gets or sets the <see cref="User"/>.

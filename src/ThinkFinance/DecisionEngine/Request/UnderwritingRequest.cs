@@ -9,6 +9,9 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
     public class UnderwritingRequest
     {
 
+        [XmlElement(ElementName = "Header")]
+        public Header Header { get; set; }
+
         /// <summary>
         /// Only the sections that are set get written; XmlSerializer drops null ones.
         /// </summary>

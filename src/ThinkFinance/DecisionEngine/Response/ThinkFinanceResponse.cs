@@ -34,6 +34,16 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
     }
 
     /// <summary>
+    /// Channel of the decision; its name is read from an attribute.
+    /// </summary>
+    [XmlRoot(ElementName = "Channel")]
+    public class Channel
+    {
+        [XmlAttribute(AttributeName = "Name")]
+        public string? Name { get; set; }
+    }
+
+    /// <summary>
     /// Decision status is read from an attribute of the Decision element.
     /// </summary>
     [XmlRoot(ElementName = "Decision")]
@@ -41,6 +51,19 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
     {
         [XmlAttribute(AttributeName = "DecisionStatus")]
         public string? DecisionStatus { get; set; }
+    }
+
+    /// <summary>
+    /// One named decision value; both parts are read from attributes.
+    /// </summary>
+    [XmlRoot(ElementName = "DecisionData")]
+    public class DecisionData
+    {
+        [XmlAttribute(AttributeName = "Name")]
+        public string? Name { get; set; }
+
+        [XmlAttribute(AttributeName = "Value")]
+        public string? Value { get; set; }
     }
 
     /// <summary>
@@ -154,6 +177,16 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
     }
 
     /// <summary>
+    /// Line strategy of the decision; its name is read from an attribute.
+    /// </summary>
+    [XmlRoot(ElementName = "LineStrategy")]
+    public class LineStrategy
+    {
+        [XmlAttribute(AttributeName = "Name")]
+        public string? Name { get; set; }
+    }
+
+    /// <summary>
     /// Required is kept as text and never parsed into a bool.
     /// </summary>
     [XmlRoot(ElementName = "ManualProcess")]
@@ -196,6 +229,19 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
 
         [XmlAttribute(AttributeName = "Number")]
         public string? Number { get; set; }
+    }
+
+    /// <summary>
+    /// One named value of an offer; both parts are read from attributes.
+    /// </summary>
+    [XmlRoot(ElementName = "OfferDetail")]
+    public class OfferDetail
+    {
+        [XmlAttribute(AttributeName = "Name")]
+        public string? Name { get; set; }
+
+        [XmlAttribute(AttributeName = "Value")]
+        public string? Value { get; set; }
     }
 
     /// <summary>
@@ -242,5 +288,31 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Re
     {
         [XmlElement(ElementName = "Rule")]
         public List<Rule>? Rule { get; set; }
+    }
+
+    /// <summary>
+    /// Strategy of the decision; its name is read from an attribute.
+    /// </summary>
+    [XmlRoot(ElementName = "Strategy")]
+    public class Strategy
+    {
+        [XmlAttribute(AttributeName = "Name")]
+        public string? Name { get; set; }
+    }
+
+    /// <summary>
+    /// The engine's result: its header, the decision detail and any manual verifications.
+    /// </summary>
+    [XmlRoot(ElementName = "UnderwritingResult")]
+    public class UnderwritingResult
+    {
+        [XmlElement(ElementName = "Header")]
+        public Header? Header { get; set; }
+
+        [XmlElement(ElementName = "Detail")]
+        public Detail? Detail { get; set; }
+
+        [XmlElement(ElementName = "ManualVerifications")]
+        public ManualVerifications? ManualVerifications { get; set; }
     }
 }

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace Zenlaria.Lms.Api.ExternalProvider.Model.ThinkFinance.DecisionEngine.Request
+{
+    /// <summary>
+    /// One demographic entry; both parts are XML attributes.
+    /// </summary>
+    [XmlRoot(ElementName = "Demographic")]
+    public class Demographic
+    {
+
+        [XmlAttribute(AttributeName = "Name")]
+        public string Name { get; set; }
+
+        [XmlAttribute(AttributeName = "Value")]
+        public string Value { get; set; }
+    }
+}
