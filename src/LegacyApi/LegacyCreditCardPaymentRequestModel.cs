@@ -33,7 +33,7 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.LegacyApi
         public decimal PaymentAmount { get; set; }
         public int PaymentMethod { get; set; }
         public int CardId { get; set; }
-        public int CardCCV { get; set; }
+        public string CardCCV { get; set; }
         public string ManualCardLast4Digits { get; set; }
         /// <summary>
         /// The enum type here, while the payment-and-refinance request carries the card type as a

@@ -45,7 +45,7 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.LegacyApi
         public string CciCheckNumber { get; set; }
         public decimal CciCheckAmt { get; set; }
         public int CardId { get; set; }
-        public int CardCCV { get; set; }
+        public string CardCCV { get; set; }
         public string ManualCardLast4Digits { get; set; }
         /// <summary>
         /// String here, while the card-payment request uses the ManualCardCardType enum.

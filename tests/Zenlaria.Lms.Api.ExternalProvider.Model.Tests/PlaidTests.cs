@@ -29,23 +29,24 @@ public class PlaidTests
             {"request_id":"req-1","warnings":[],
              "report":{"asset_report_id":"ar-1","days_requested":30,"user":{"client_user_id":"u-1"},
                "items":[{"item_id":"item-1","institution_name":"Bank","accounts":[{"account_id":"acc-1",
-                 "balances":{"current":1200,"available":1100},
-                 "historical_balances":[{"current":1000,"date":"2026-01-01"}],
+                 "balances":{"current":1200.55,"available":null},
+                 "historical_balances":[{"current":1000.25,"date":"2026-01-01"}],
                  "owners":[{"names":["Jane Doe"],"emails":[],"phone_numbers":[],
                    "addresses":[{"primary":true,"data":{"city":"Austin","region":"TX"}}]}],
-                 "transactions":[{"transaction_id":"t-1","amount":25,"pending":true}]}]}]}}
+                 "transactions":[{"transaction_id":"t-1","amount":25.75,"pending":true}]}]}]}}
             """)!;
 
         var item = reply.Report.Items[0];
         Assert.Equal("item-1", item.ItemId);
         var account = item.Accounts[0];
         Assert.Equal("acc-1", account.AccountId);
-        Assert.Equal(1200, account.Balances.Current);
-        Assert.Equal(1000, account.HistoricalBalances[0].Current);
+        Assert.Equal(1200.55m, account.Balances.Current);
+        Assert.Null(account.Balances.Available);
+        Assert.Equal(1000.25m, account.HistoricalBalances[0].Current);
         var address = account.Owners[0].Addresses[0];
         Assert.True(address.Primary);
         Assert.Equal("Austin", address.Data.City);
         Assert.Equal("t-1", account.Transactions[0].TransactionId);
-        Assert.Equal(25, account.Transactions[0].Amount);
+        Assert.Equal(25.75m, account.Transactions[0].Amount);
     }
 }

@@ -10,7 +10,7 @@ public class VehicleValueTests
     public void BlackBookModelsReadTheirWireNames()
     {
         var mileage = JsonConvert.DeserializeObject<VehicleMileage>("""{"vin_year":"2019","finadv":"8500","mileage_cat":"B"}""")!;
-        var model = JsonConvert.DeserializeObject<VehicleModel>("""{"make":"Civic"}""")!;
+        var model = JsonConvert.DeserializeObject<VehicleModel>("""{"make":"Honda","model":"Civic"}""")!;
 
         Assert.Equal("2019", mileage.VinYear);
         Assert.Equal("8500", mileage.Finadv);

@@ -15,7 +15,7 @@ namespace Zenlaria.Lms.Api.ExternalProvider.Model.LegacyApi.Loan
     public string LoanClassTypeName { get; set; }
     public long FundingObjectId { get; set; }
     public string FundingObjectName { get; set; }
-    public bool SortOrder { get; set; }
+    public int SortOrder { get; set; }
     public bool IsActive { get; set; }
     public bool IsDefault { get; set; }
     public long StoreLoanModelId { get; set; }

@@ -13,13 +13,13 @@ public class AssetReportBalances
     /// Gets or sets available balance.
     /// </summary>
     [JsonProperty(PropertyName = "available")]
-    public int Available { get; set; }
+    public decimal? Available { get; set; }
 
     /// <summary>
     /// Gets or sets current balance.
     /// </summary>
     [JsonProperty(PropertyName = "current")]
-    public int Current { get; set; }
+    public decimal Current { get; set; }
 
     /// <summary>
     /// Gets or sets iso currency code.

@@ -11,7 +11,7 @@ public class AssetReportHistoricalBalance
     /// Gets or sets current.
     /// </summary>
     [JsonProperty(PropertyName = "current")]
-    public int Current { get; set; }
+    public decimal Current { get; set; }
 
     /// <summary>
     /// Gets or sets date.

@@ -17,7 +17,7 @@ public class AssetReportTransaction
     /// Gets or sets the amount.
     /// </summary>
     [JsonProperty(PropertyName = "amount")]
-    public int Amount { get; set; }
+    public decimal Amount { get; set; }
 
     /// <summary>
     /// Gets or sets the date.

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 namespace Zenlaria.Lms.Api.ExternalProvider.Model.BlackBook.BlackBookSOAP.Models;
 
 /// <summary>
-/// Holds one make name; the JSON key is "make", and VehicleModel reuses that same key.
+/// Holds one make name; the JSON key is "make".
 /// </summary>
 public class VehicleMake
 {

@@ -3,14 +3,13 @@ using Newtonsoft.Json;
 namespace Zenlaria.Lms.Api.ExternalProvider.Model.BlackBook.BlackBookSOAP.Models;
 
 /// <summary>
-/// The property is Model but it binds to the JSON key "make", so the payload must carry the model
-/// under "make".
+/// Holds one model name; the JSON key is "model".
 /// </summary>
 public class VehicleModel
 {
     /// <summary>
     /// description is a character description of some aspect of information
     /// </summary>
-    [JsonProperty("make")]
+    [JsonProperty("model")]
     public string Model { get; set; }
 }
